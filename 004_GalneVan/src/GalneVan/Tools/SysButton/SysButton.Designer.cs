@@ -1,0 +1,14 @@
+namespace GalneVan.Tools.SysButton
+{
+    using System.Windows.Forms;
+    using SysPreviewControls.Controls;
+    using SYSLocalLibrary;
+    using System.Diagnostics.CodeAnalysis;
+
+
+    public class SysButton : Button
+    {
+        public SysButton() 
+        { }
+    }
+}

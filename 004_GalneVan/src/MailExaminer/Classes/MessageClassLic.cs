@@ -1,0 +1,42 @@
+using System;
+
+namespace MailExaminer.Classes
+{
+    /// <summary>
+    /// All members are public static and mutable, so any assignment changes the value for every
+    /// later reader in the process.
+    /// </summary>
+    public class MessageClassLic
+    {
+        public static string m_strErrorMessgae = "Please enter all information.";
+        public static string FromAddress = "license@mailer.example";
+        /// <summary>
+        /// Several recipients are packed into one comma-separated string, so whatever sends the
+        /// mail must split it or accept that format.
+        /// </summary>
+        public static string ToAddress_Testing = "tester.one@mailer.example,tester.two@mailer.example";
+        public static string CCAddress_Testing = "tester.three@mailer.example";
+        public static string ToAddress_Release = "support@vendor.example";
+        public static string CCAddress_Release = "support@vendor.example";
+        public static string Password = "<SMTP_PASSWORD>";
+        public static string SmtpHostName = "smtp.mailer.example";
+        /// <summary>
+        /// The joined sentences have no space between them; the trailing newline lets appended
+        /// order details start on their own line.
+        /// </summary>
+        public static string BodyMessage = "Please send the full version license file." + "Following are details of purchase Order ID and Purchase Email ID." + "\n";
+        public static string Subject = "Required License File For Full Version...";
+        public static string MailSendSuccessMsg = "Request for full version License has been sent successfully. We will send you the license shortly after verification.";
+        public static string FailingMessage = "Unable to send demo license file." + "Please send the all above details along with demo license file which is present in application startup path extention with .Lic to support@vendor.example";
+        public static string ErrorMsg = "Please enter all details!!! ";
+        public static string HeaderCaption = "PrinoVex License Generator";
+        public static string RegisterSuccessMsg = "License Register Successfully!!! ";
+        public static string ErrorForSelectLicenseFile = "Please select the license file first";
+        public static string Cancel_Prev = "Are you sure to cancel the current activity and close the application,Click Yes to close else No to continue.";
+        /// <summary>
+        /// Starts false; nothing shown here sets it.
+        /// </summary>
+        public static bool ActivalteLic = false;
+        public static string CompanyName = "PrinoVex";
+    }
+}
