@@ -1,8 +1,6 @@
 namespace GalneVan.Tools.SysButton
 {
     using System.Windows.Forms;
-    using SysPreviewControls.Controls;
-    using SYSLocalLibrary;
     using System.Diagnostics.CodeAnalysis;
 
 
