@@ -1,6 +1,5 @@
 #region NameSpaces
 using System;
-using System.Linq;
 #endregion
 namespace TORTEZA.SysMessagingItems
 {

@@ -1,7 +1,6 @@
 namespace GalneVan.Tools.SysButton
 {
     using System.Windows.Forms;
-    using System.Diagnostics.CodeAnalysis;
 
 
     public class SysButton : Button
