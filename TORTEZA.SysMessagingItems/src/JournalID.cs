@@ -65,13 +65,9 @@ namespace TORTEZA.SysMessagingItems
         /// <returns>a unique id</returns>
         public String GetUniqueID()
         {
-            String stUniqueID = String.Empty;
-
             // The folder ID and the journal part are joined with '_', the same separator that
             // GetJournalIDObject splits on, so the two methods must change together.
-            stUniqueID = m_objFolderID.GetUniqueFolderID() + "_" + strJournalID;
-
-            return stUniqueID;
+            return m_objFolderID.GetUniqueFolderID() + "_" + strJournalID;
         }
         #endregion
 
